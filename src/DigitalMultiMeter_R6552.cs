@@ -166,7 +166,12 @@ namespace BaseCheckModule
             Sp.WriteTimeout = 1000;
             Sp.RtsEnable = true;
             Sp.DtrEnable = true;
-            Sp.ReceivedBytesThreshold = 1;
+            try
+            {
+                //Monoでは未実装(既定値も1)
+                Sp.ReceivedBytesThreshold = 1;
+            }
+            catch (NotImplementedException) { }
             Sp.Encoding = System.Text.Encoding.ASCII;
             Sp.NewLine = "\r\n";
         }

@@ -9,6 +9,9 @@ namespace BaseCheckModule
     /// </summary>
     class Log
     {
+        //実行モジュールと同じ位置のlogフォルダ
+        private string logPosition = Application.StartupPath + "\\log";
+
         /// <summary>
         /// ログ格納位置
         /// </summary>
@@ -16,8 +19,11 @@ namespace BaseCheckModule
         {
             get
             {
-                //実行モジュールと同じ位置のlogフォルダ
-                return Application.StartupPath + "\\log";
+                return logPosition;
+            }
+            set
+            {
+                logPosition = value;
             }
         }
 

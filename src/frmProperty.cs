@@ -244,7 +244,7 @@ namespace BaseCheckModule
         {
             get
             {
-                return Application.StartupPath + "\\log";
+                return txtLogPosition.Text;
             }
         }
 
