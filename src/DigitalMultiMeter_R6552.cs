@@ -257,7 +257,7 @@ namespace BaseCheckModule
                 Sp.DiscardInBuffer();
 
                 //4-2.コマンド送信
-                Timeout.Start();
+                Timeout.Restart();
                 Sp.WriteLine(SendData);
 
                 //4-3.リターン待ち
@@ -284,10 +284,10 @@ namespace BaseCheckModule
                     Sp.Close();
                 }
             }
-            //4-7 成功レスポンスがあれば受信データを返す
+            //4-7 成功レスポンスがあれば受信データ(レスポンスの前、改行を除く)を返す
             if (RecvData.IndexOf(RETURN_ACK) != -1)
             {
-                return RecvData.Substring(1, RecvData.IndexOf("\r\n"));                
+                return RecvData.Substring(0, RecvData.IndexOf(RETURN_ACK)).Trim();
             }
             return "NG";
         }

@@ -88,7 +88,7 @@ namespace BaseCheckModule
 
             try
             {
-                fs = System.IO.File.Open(dt.FilePass, System.IO.FileMode.OpenOrCreate);
+                fs = System.IO.File.Open(dt.FilePass, System.IO.FileMode.Create);
                 sw = new System.IO.StreamWriter(fs);
 
                 sw.WriteLine(dt.OKCount);
@@ -206,7 +206,7 @@ namespace BaseCheckModule
 
             try
             {
-                fs = System.IO.File.Open(dt.FilePass, System.IO.FileMode.OpenOrCreate);
+                fs = System.IO.File.Open(dt.FilePass, System.IO.FileMode.Create);
                 sw = new System.IO.StreamWriter(fs);
 
                 sw.WriteLine(dt.ItemAdd_NGRate);

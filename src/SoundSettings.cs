@@ -72,7 +72,7 @@ namespace BaseCheckModule
 
             try
             {
-                fs = System.IO.File.Open(dt.FilePass, System.IO.FileMode.OpenOrCreate);
+                fs = System.IO.File.Open(dt.FilePass, System.IO.FileMode.Create);
                 sw = new System.IO.StreamWriter(fs);
 
                 sw.WriteLine(dt.OK_Check);

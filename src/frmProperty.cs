@@ -21,7 +21,7 @@ namespace BaseCheckModule
             get
             {
                 double D = double.MinValue;
-                double.TryParse(txtCheck1Min.Text, out D);
+                if (!double.TryParse(txtCheck1Min.Text, out D)) { D = double.MinValue; }
                 return D;
             }
         }
@@ -30,7 +30,7 @@ namespace BaseCheckModule
             get
             {
                 double D = double.MaxValue;
-                double.TryParse(txtCheck1Max.Text, out D);
+                if (!double.TryParse(txtCheck1Max.Text, out D)) { D = double.MaxValue; }
                 return D;
             }
         }
@@ -56,7 +56,7 @@ namespace BaseCheckModule
             get
             {
                 double D = double.MinValue;
-                double.TryParse(txtCheck2Min.Text, out D);
+                if (!double.TryParse(txtCheck2Min.Text, out D)) { D = double.MinValue; }
                 return D;
             }
         }
@@ -65,7 +65,7 @@ namespace BaseCheckModule
             get
             {
                 double D = double.MaxValue;
-                double.TryParse(txtCheck2Max.Text, out D);
+                if (!double.TryParse(txtCheck2Max.Text, out D)) { D = double.MaxValue; }
                 return D;
             }
         }
@@ -91,7 +91,7 @@ namespace BaseCheckModule
             get
             {
                 double D = double.MinValue;
-                double.TryParse(txtCheck3Min.Text, out D);
+                if (!double.TryParse(txtCheck3Min.Text, out D)) { D = double.MinValue; }
                 return D;
             }
         }
@@ -100,7 +100,7 @@ namespace BaseCheckModule
             get
             {
                 double D = double.MaxValue;
-                double.TryParse(txtCheck3Max.Text, out D);
+                if (!double.TryParse(txtCheck3Max.Text, out D)) { D = double.MaxValue; }
                 return D;
             }
         }
@@ -126,7 +126,7 @@ namespace BaseCheckModule
             get
             {
                 double D = double.MinValue;
-                double.TryParse(txtCheck4Min.Text, out D);
+                if (!double.TryParse(txtCheck4Min.Text, out D)) { D = double.MinValue; }
                 return D;
             }
         }
@@ -135,7 +135,7 @@ namespace BaseCheckModule
             get
             {
                 double D = double.MaxValue;
-                double.TryParse(txtCheck4Max.Text, out D);
+                if (!double.TryParse(txtCheck4Max.Text, out D)) { D = double.MaxValue; }
                 return D;
             }
         }
@@ -161,7 +161,7 @@ namespace BaseCheckModule
             get
             {
                 double D = double.MinValue;
-                double.TryParse(txtCheck5Min.Text, out D);
+                if (!double.TryParse(txtCheck5Min.Text, out D)) { D = double.MinValue; }
                 return D;
             }
         }
@@ -170,7 +170,7 @@ namespace BaseCheckModule
             get
             {
                 double D = double.MaxValue;
-                double.TryParse(txtCheck5Max.Text, out D);
+                if (!double.TryParse(txtCheck5Max.Text, out D)) { D = double.MaxValue; }
                 return D;
             }
         }
@@ -376,6 +376,7 @@ namespace BaseCheckModule
                     txtLogPosition.Text = FBD.SelectedPath;
                 }
             }
+            FBD.Dispose();
         }
         private void cmbTest1Border_SelectedIndexChanged(object sender, EventArgs e)
         {

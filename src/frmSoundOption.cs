@@ -111,6 +111,7 @@ namespace BaseCheckModule
                     txtOKSoundFilePass.Text = ofWavFile.FileName;
                 }
             }
+            ofWavFile.Dispose();
         }
 
         /// <summary>
@@ -136,6 +137,7 @@ namespace BaseCheckModule
                     txtNGSoundFilePass.Text = ofWavFile.FileName;
                 }
             }
+            ofWavFile.Dispose();
         }
 
         /// <summary>

@@ -43,11 +43,13 @@ namespace BaseCheckModule.Tests
         [Fact]
         public void AReadingOutsideItsConditionIsNG()
         {
-            st.Values("F1 0.5 1.5 0.7", "F5 0.1 0.2");
+            st.Values("F1 0.5 1.5 -0.7", "F5 0.1 0.2");
             st.Main();
             st.Click("btnStart");
 
-            Assert.Equal(new[] { "OK", "OK", "NG", "OK", "OK", "NG" }, Shown("lblJudge1", "lblJudge2", "lblJudge3", "lblJudge4", "lblJudge5", "lblJudge"));
+            // a negative reading keeps its sign
+            Assert.Equal(new[] { "1.5", "-0.7" }, Shown("lblValue3", "lblValue5"));
+            Assert.Equal(new[] { "OK", "OK", "NG", "OK", "NG", "NG" }, Shown("lblJudge1", "lblJudge2", "lblJudge3", "lblJudge4", "lblJudge5", "lblJudge"));
             Assert.Equal(new[] { "0", "1", "1", "100.00%" }, Shown("lblOKCount", "lblNGCount", "lblTotalCount", "lblRate"));
         }
 
