@@ -25,7 +25,7 @@ namespace BaseCheckModule
         /// <summary>
         /// 直流電圧
         /// </summary>
-        public const string DIRECTCURRNT_VOLTAGE_MEASUREMENT = "F1";
+        public const string DIRECTCURRENT_VOLTAGE_MEASUREMENT = "F1";
         /// <summary>
         /// 交流電圧
         /// </summary>
@@ -140,11 +140,11 @@ namespace BaseCheckModule
         /// <summary>
         /// メータからの異常レスポンス1
         /// </summary>
-        private const string RETRUN_ERR = "?>";
+        private const string RETURN_ERR = "?>";
         /// <summary>
         /// メータからの異常レスポンス2
         /// </summary>
-        private const string RETRUN_IC_ERR = "@>";
+        private const string RETURN_IC_ERR = "@>";
 
         /// <summary>
         /// シリアルポートオブジェクト
@@ -295,11 +295,11 @@ namespace BaseCheckModule
         /// <summary>
         /// 速度設定
         /// </summary>
-        /// <param name="Spead">速度</param>
+        /// <param name="Speed">速度</param>
         /// <returns>設定に成功 True 失敗 False</returns>
-        public bool SampleRate(string Spead)
+        public bool SampleRate(string Speed)
         {
-            if (this.Comm(Spead) != "NG")
+            if (this.Comm(Speed) != "NG")
             {
                 return true;
             }
@@ -347,7 +347,7 @@ namespace BaseCheckModule
             return false;
         }
 
-        public bool CurrentSettign()
+        public bool CurrentSetting()
         {
             string OutputData = null;
 

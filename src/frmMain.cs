@@ -256,7 +256,7 @@ namespace BaseCheckModule
             for (int i = 0; i < 5; i++)
             {
                 //検査1・3・5は直流電圧、検査2・4は直流電流
-                bool Setting = (i % 2 == 0) ? DMM.VoltageSetting() : DMM.CurrentSettign();
+                bool Setting = (i % 2 == 0) ? DMM.VoltageSetting() : DMM.CurrentSetting();
                 double Value = Setting ? DMM.OutputDemand() : double.NaN;
                 bool Judge = Judgement(Value, Min[i], Max[i], Border[i]);
                 Result = Result && Judge;
