@@ -243,24 +243,23 @@ namespace BaseCheckModule
                 //COMポートがオープンされていないときはオープンする
                 if (!Sp.IsOpen)
                 {
-                    //3-1.COMポートが開けていない
+                    //COMポートが開けていない
                     Sp.Open();
 
-                    //3-2.COMポートオープン完了したので100ミリ秒待つ
+                    //COMポートオープン完了したので100ミリ秒待つ
                     Timeout.Start();
-                    do;
-                    while (Timeout.ElapsedMilliseconds < 100);
+                    while (Timeout.ElapsedMilliseconds < 100) { }
                     Timeout.Stop();
                 }
 
-                //4-1.COMポート受信バッファをクリア
+                //COMポート受信バッファをクリア
                 Sp.DiscardInBuffer();
 
-                //4-2.コマンド送信
+                //コマンド送信
                 Timeout.Restart();
                 Sp.WriteLine(SendData);
 
-                //4-3.リターン待ち
+                //リターン待ち
                 while (RecvData.IndexOf(RETURN_ACK) == -1)
                 {
                     RecvData += Sp.ReadExisting();
@@ -273,7 +272,7 @@ namespace BaseCheckModule
                 }
                 Timeout.Stop();
 
-                //4-5.ポートクローズ
+                //ポートクローズ
                 Sp.Close();
             }
             catch
@@ -284,7 +283,7 @@ namespace BaseCheckModule
                     Sp.Close();
                 }
             }
-            //4-7 成功レスポンスがあれば受信データ(レスポンスの前、改行を除く)を返す
+            //成功レスポンスがあれば受信データ(レスポンスの前、改行を除く)を返す
             if (RecvData.IndexOf(RETURN_ACK) != -1)
             {
                 return RecvData.Substring(0, RecvData.IndexOf(RETURN_ACK)).Trim();
@@ -336,11 +335,8 @@ namespace BaseCheckModule
         /// <returns>設定に成功 True 失敗 False</returns>
         public bool VoltageSetting()
         {
-            string OutputData = null;
-
             //電圧測定設定
-            OutputData = this.Comm("F1,R5");
-            if (OutputData != "NG")
+            if (this.Comm("F1,R5") != "NG")
             {
                 return true;
             }
@@ -349,11 +345,8 @@ namespace BaseCheckModule
 
         public bool CurrentSetting()
         {
-            string OutputData = null;
-
             //電流測定設定
-            OutputData = this.Comm("F5,R6");
-            if (OutputData != "NG")
+            if (this.Comm("F5,R6") != "NG")
             {
                 return true;
             }
