@@ -12,7 +12,7 @@ namespace BaseCheckModule
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Button btnOK;
-        private System.Windows.Forms.Button btnCancell;
+        private System.Windows.Forms.Button btnCancel;
         private bool change;
         private int OKcount;
         private int NGcount;
@@ -127,7 +127,7 @@ namespace BaseCheckModule
             SaveSettings();
             this.Close();
         }
-        private void btnCancell_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             change = false;
             this.Close();
@@ -198,7 +198,7 @@ namespace BaseCheckModule
         [System.Diagnostics.DebuggerStepThrough()]private void InitializeComponent()
         {
             this.btnOK = new System.Windows.Forms.Button();
-            this.btnCancell = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
             this.lblTotalCount = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
@@ -232,15 +232,15 @@ namespace BaseCheckModule
             this.btnOK.UseVisualStyleBackColor = true;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
-            // btnCancell
+            // btnCancel
             // 
-            this.btnCancell.Location = new System.Drawing.Point(129, 326);
-            this.btnCancell.Name = "btnCancell";
-            this.btnCancell.Size = new System.Drawing.Size(75, 23);
-            this.btnCancell.TabIndex = 51;
-            this.btnCancell.Text = "キャンセル";
-            this.btnCancell.UseVisualStyleBackColor = true;
-            this.btnCancell.Click += new System.EventHandler(this.btnCancell_Click);
+            this.btnCancel.Location = new System.Drawing.Point(129, 326);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCancel.TabIndex = 51;
+            this.btnCancel.Text = "キャンセル";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // lblTotalCount
             // 
@@ -451,7 +451,7 @@ namespace BaseCheckModule
             this.ControlBox = false;
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.btnCancell);
+            this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnOK);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             this.Name = "frmCount";

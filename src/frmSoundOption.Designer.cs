@@ -37,7 +37,7 @@ namespace BaseCheckModule
             this.btnNGSoundReference = new System.Windows.Forms.Button();
             this.cbNGSoundCheck = new System.Windows.Forms.CheckBox();
             this.txtNGSoundFilePass = new System.Windows.Forms.TextBox();
-            this.btnCanncel = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.SuspendLayout();
@@ -138,15 +138,15 @@ namespace BaseCheckModule
             this.txtNGSoundFilePass.Size = new System.Drawing.Size(190, 19);
             this.txtNGSoundFilePass.TabIndex = 0;
             // 
-            // btnCanncel
+            // btnCancel
             // 
-            this.btnCanncel.Location = new System.Drawing.Point(215, 180);
-            this.btnCanncel.Name = "btnCanncel";
-            this.btnCanncel.Size = new System.Drawing.Size(75, 23);
-            this.btnCanncel.TabIndex = 4;
-            this.btnCanncel.Text = "キャンセル";
-            this.btnCanncel.UseVisualStyleBackColor = true;
-            this.btnCanncel.Click += new System.EventHandler(this.btnCanncel_Click);
+            this.btnCancel.Location = new System.Drawing.Point(215, 180);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCancel.TabIndex = 4;
+            this.btnCancel.Text = "キャンセル";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // frmSoundOption
             // 
@@ -154,7 +154,7 @@ namespace BaseCheckModule
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(302, 208);
             this.ControlBox = false;
-            this.Controls.Add(this.btnCanncel);
+            this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.btnOK);
@@ -182,6 +182,6 @@ namespace BaseCheckModule
         private System.Windows.Forms.Button btnNGSoundReference;
         private System.Windows.Forms.CheckBox cbNGSoundCheck;
         private System.Windows.Forms.TextBox txtNGSoundFilePass;
-        private System.Windows.Forms.Button btnCanncel;
+        private System.Windows.Forms.Button btnCancel;
     }
 }

@@ -82,7 +82,7 @@ namespace BaseCheckModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void btnCanncel_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             ReloadSettings();
             Close();

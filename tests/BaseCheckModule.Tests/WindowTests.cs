@@ -49,7 +49,7 @@ namespace BaseCheckModule.Tests
             {
                 shown = st.Get<NumericUpDown>(d, "nudOKCount").Value;
                 st.Get<NumericUpDown>(d, "nudOKCount").Value = 9;
-                st.Get<Button>(d, "btnCancell").PerformClick();
+                st.Get<Button>(d, "btnCancel").PerformClick();
             });
             Assert.Equal(1, shown);
             Assert.Equal("1", st.Text("lblOKCount"));
@@ -92,7 +92,7 @@ namespace BaseCheckModule.Tests
             st.Menu<frmSoundOption>("mnuSoundOption", d =>
             {
                 st.Get<CheckBox>(d, "cbOKSoundCheck").Checked = true;
-                st.Get<Button>(d, "btnCanncel").PerformClick();
+                st.Get<Button>(d, "btnCancel").PerformClick();
             });
             Assert.False(st.Get<frmSoundOption>(main, "SoundOption").OKCHECK);
         }
