@@ -13,7 +13,7 @@ namespace BaseCheckModule
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new BaseCheckModule.frmMain());
+            Application.Run(new frmMain());
         }
     }
 }
