@@ -317,10 +317,6 @@ namespace BaseCheckModule
             //出力データ要求
             OutputData = this.Comm(DigitalMultiMeterCommand.READ_DATA);
 
-            if (OutputData.Contains("\r"))
-            {
-                OutputData = OutputData.TrimStart('\r');
-            }
             //output double.parse
             if (!double.TryParse(OutputData, out ReturnValue))
             {
