@@ -20,7 +20,7 @@ namespace BaseCheckModule
         {
             get
             {
-                double D = double.MinValue;
+                double D;
                 if (!double.TryParse(txtCheck1Min.Text, out D)) { D = double.MinValue; }
                 return D;
             }
@@ -29,7 +29,7 @@ namespace BaseCheckModule
         {
             get
             {
-                double D = double.MaxValue;
+                double D;
                 if (!double.TryParse(txtCheck1Max.Text, out D)) { D = double.MaxValue; }
                 return D;
             }
@@ -55,7 +55,7 @@ namespace BaseCheckModule
         {
             get
             {
-                double D = double.MinValue;
+                double D;
                 if (!double.TryParse(txtCheck2Min.Text, out D)) { D = double.MinValue; }
                 return D;
             }
@@ -64,7 +64,7 @@ namespace BaseCheckModule
         {
             get
             {
-                double D = double.MaxValue;
+                double D;
                 if (!double.TryParse(txtCheck2Max.Text, out D)) { D = double.MaxValue; }
                 return D;
             }
@@ -90,7 +90,7 @@ namespace BaseCheckModule
         {
             get
             {
-                double D = double.MinValue;
+                double D;
                 if (!double.TryParse(txtCheck3Min.Text, out D)) { D = double.MinValue; }
                 return D;
             }
@@ -99,7 +99,7 @@ namespace BaseCheckModule
         {
             get
             {
-                double D = double.MaxValue;
+                double D;
                 if (!double.TryParse(txtCheck3Max.Text, out D)) { D = double.MaxValue; }
                 return D;
             }
@@ -125,7 +125,7 @@ namespace BaseCheckModule
         {
             get
             {
-                double D = double.MinValue;
+                double D;
                 if (!double.TryParse(txtCheck4Min.Text, out D)) { D = double.MinValue; }
                 return D;
             }
@@ -134,7 +134,7 @@ namespace BaseCheckModule
         {
             get
             {
-                double D = double.MaxValue;
+                double D;
                 if (!double.TryParse(txtCheck4Max.Text, out D)) { D = double.MaxValue; }
                 return D;
             }
@@ -160,7 +160,7 @@ namespace BaseCheckModule
         {
             get
             {
-                double D = double.MinValue;
+                double D;
                 if (!double.TryParse(txtCheck5Min.Text, out D)) { D = double.MinValue; }
                 return D;
             }
@@ -169,7 +169,7 @@ namespace BaseCheckModule
         {
             get
             {
-                double D = double.MaxValue;
+                double D;
                 if (!double.TryParse(txtCheck5Max.Text, out D)) { D = double.MaxValue; }
                 return D;
             }
